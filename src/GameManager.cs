@@ -1,0 +1,63 @@
+using UnityEngine;
+using TMPro;
+using UnityEngine.SceneManagement;
+/// <summary>
+/// Singleton that survives scene loads, so counters and health carry across rooms.
+/// </summary>
+public class GameManager : MonoBehaviour
+{
+    public static GameManager instance;
+
+    public int NUM_SAMPLES_NEEDED = 2;
+    public int NUM_INFORMATION_NEEDED = 2;
+    public int playerHealth = 100;
+    
+    [SerializeField]
+    private TextMeshProUGUI healthText;
+    [SerializeField]
+    private TextMeshProUGUI samplesText;
+    [SerializeField]
+    private TextMeshProUGUI infoText;
+    // Start is called before the first frame update
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        // A timeScale of 0 freezes physics and deltaTime-based timers once both goals reach zero.
+        if(NUM_SAMPLES_NEEDED == 0 && NUM_INFORMATION_NEEDED == 0)
+        {
+            Time.timeScale = 0;
+           
+        }
+      
+        healthText.text = playerHealth.ToString();
+        samplesText.text = NUM_SAMPLES_NEEDED.ToString();
+        infoText.text = NUM_INFORMATION_NEEDED.ToString();
+
+        // Only an exact 0 resets; health must step down in amounts that land on 0.
+        if (playerHealth == 0)
+        {
+            playerHealth = 100;
+            SceneManager.LoadScene(SceneManager.GetActiveScene().name);
+        }
+    }
+
+    /// <summary>
+    /// The first instance is kept across loads; any copy in a reloaded scene destroys itself.
+    /// </summary>
+    private void Awake()
+    {
+        if(instance == null)
+        {
+            instance = this;
+            DontDestroyOnLoad(this.gameObject);
+        } else
+        {
+            Destroy(gameObject);
+        }
+    }
+}
