@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// operator and the invoker instantiation it needs.
     /// </summary>
     [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each method name pairs the engine type with the operator's metadata name: op_Equality,

@@ -9,8 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// linker would see them as unused and drop them, and the instantiations they force would
     /// vanish with them.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub names one operator that a visual scripting graph can reach. The stub builds a

@@ -7,8 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// instantiation so that ahead-of-time builds generate and keep them. Preserve on the class
     /// keeps the stubs themselves from being stripped, since nothing shown calls them.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Preserve is needed on each method as well as on the class. Without it the linker may
