@@ -13,7 +13,6 @@ public static class Program
 {
     public static void Main()
     {
-        CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
         Rooms.Register();
         SceneManager.sceneLoaded += PrintLayout;
         Engine.Restart(0);
@@ -66,7 +65,7 @@ public static class Program
         }
     }
 
-    public static string Status()
+    static string Status()
     {
         var player = Engine.objects.First(o => o.tag == "Player").transform;
         bool popup = Engine.objects.First(o => o.name == "Popup").activeSelf;
