@@ -128,7 +128,7 @@ public class CharacterController : MonoBehaviour
            knowledge = collision.gameObject;
         } else if(collision.tag == "Zombie")
         {
-            // Each zombie contact removes 20, so five touches bring 100 down to the exact 0 that
+            // Each zombie contact removes 20, so five touches bring 100 down to the 0 that
             // GameManager checks for.
             GameManager.instance.playerHealth =  GameManager.instance.playerHealth - 20;
        }

@@ -18,10 +18,14 @@ public class GameManager : MonoBehaviour
     private TextMeshProUGUI samplesText;
     [SerializeField]
     private TextMeshProUGUI infoText;
+    // Counters as set at the start, restored on death when the room's pickups come back.
+    private int samplesAtStart;
+    private int informationAtStart;
     // Start is called before the first frame update
     void Start()
     {
-
+        samplesAtStart = NUM_SAMPLES_NEEDED;
+        informationAtStart = NUM_INFORMATION_NEEDED;
     }
 
     // Update is called once per frame
@@ -38,10 +42,12 @@ public class GameManager : MonoBehaviour
         samplesText.text = NUM_SAMPLES_NEEDED.ToString();
         infoText.text = NUM_INFORMATION_NEEDED.ToString();
 
-        // Only an exact 0 resets; health must step down in amounts that land on 0.
-        if (playerHealth == 0)
+        // At 0 or below, health and counters reset and the room reloads.
+        if (playerHealth <= 0)
         {
             playerHealth = 100;
+            NUM_SAMPLES_NEEDED = samplesAtStart;
+            NUM_INFORMATION_NEEDED = informationAtStart;
             SceneManager.LoadScene(SceneManager.GetActiveScene().name);
         }
     }

@@ -50,13 +50,19 @@ public class ZombieController : MonoBehaviour
                 if (dir.x > 0.1f)
                 {
                     animator.SetBool("zombieWalkUp", true);
+                    animator.SetBool("zombieWalkOtherwise", false);
                     Debug.Log("MOVE UP");
                 }
                 else
                 {
                     animator.SetBool("zombieWalkOtherwise", true);
+                    animator.SetBool("zombieWalkUp", false);
                     Debug.Log("Move otherwise");
                 }
+            }
+            else
+            {
+                dir = Vector2.zero;
             }
         }
         else

@@ -36,8 +36,8 @@ public class bulletController : MonoBehaviour
         transform.rotation = Quaternion.Euler(0, 0, angle + 90);
     }
 
-    // Update is called once per frame
-    void Update()
+    // FixedUpdate is called once per physics step, so the force is frame-rate independent
+    void FixedUpdate()
     {
         // ---- Destroy the bullet based on time ----
         timer += Time.deltaTime;

@@ -24,7 +24,7 @@ public class spawnInRoom : MonoBehaviour
     }
     private void OnTriggerEnter2D(Collider2D collision)
     {
-        if(collision.gameObject.tag == "Player")
+        if(collision.gameObject.tag == "Player" && !triggered)
         {
             ConversationManager.Instance.StartConversation(conversation);
             triggered = true;

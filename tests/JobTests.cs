@@ -63,7 +63,17 @@ public class JobTests : Play
         Until(() => Count("Sample") == 2);
         Run("run");
         Assert.Equal("100", Hud("Health"));
-        Assert.Equal("1", Hud("Samples"));
+        Assert.Equal("2", Hud("Samples"));
+
+        // Two zombies touching at once take 20 down past 0.
+        Load(0);
+        var zombie = Find("Zombie");
+        Object.Instantiate(zombie, zombie.transform).transform.SetParent(null);
+        GameManager.instance.playerHealth = 20;
+        Run("move -1 0");
+        Until(() => GameManager.instance.playerHealth != 20);
+        Run("run");
+        Assert.Equal("100", Hud("Health"));
     }
 
     [Fact]
@@ -126,7 +136,13 @@ public class JobTests : Play
         Load(0);
         Run("move -1 0", "run 30", "move 0 0", "run");
         Assert.True(Find("Zombie").transform.position.x > -11);
-        Run("mouse 280 300", "attack", "run", "attack", "run", "run 100");
+        Assert.True(Animating("Zombie", "zombieWalkUp"));
+        Run("move -1 0");
+        Until(() => Find("Player").transform.position.x < Find("Zombie").transform.position.x - 0.2f);
+        Run("move 0 0", "run");
+        Assert.True(Animating("Zombie", "zombieWalkOtherwise"));
+        Assert.False(Animating("Zombie", "zombieWalkUp"));
+        Run("mouse 520 300", "attack", "run", "attack", "run", "run 100");
         Assert.Equal(1, Count("Zombie"));
         Run("attack", "run");
         Until(() => Count("Zombie") == 0, 100);
