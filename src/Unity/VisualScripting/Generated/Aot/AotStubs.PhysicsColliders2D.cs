@@ -28,8 +28,8 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ConfigurableJoint_op_Equality ()
         {
             // Only the static types matter in these bodies, which is why the values are null.
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             // Writing the comparison out makes the operator a referenced method, so stripping
             // keeps it. Unity's == treats a destroyed object as equal to null, and graph equality
             // checks in a built player need that same result.
@@ -37,13 +37,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // Code compiled ahead of time cannot create a closed generic type at run time.
             // StaticFunctionInvoker<Object, Object, bool> therefore has to appear in source to be
             // compiled. The MethodInfo is null because only the type is being produced here.
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
             // The leading null fills the target slot, which a static operator has no use for; lhs
             // and rhs follow in declaration order.
-            b0.Invoke((Object)null, lhs, rhs);
+            b0.Invoke(null, lhs, rhs);
             // This is the second call shape, with the target alone. Keeping both calls means
             // whichever Invoke overload each one binds to is compiled for this instantiation.
-            b0.Invoke((Object)null);
+            b0.Invoke(null);
         }
         /// <summary>
         /// op_Inequality is a separate metadata method from op_Equality, so it needs its own stub
@@ -52,14 +52,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_ConfigurableJoint_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             // For Unity objects, != is the negation of ==. A destroyed object therefore does not
             // compare unequal to null.
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         /// <summary>
         /// This is the truth-test shape: one argument and a bool result.
@@ -67,182 +67,182 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_ConstantForce_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             // The explicit cast syntax still binds to Object's implicit bool conversion. That
             // conversion is true only for a non-null object whose native counterpart still exists,
             // and false for null.
             bool bv = (bool)arg0;
             // StaticFunctionInvoker<Object, bool> is a different instantiation from the
             // three-argument comparer, so both appear across the stubs.
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
             // The single operand follows the null target slot.
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_ConstantForce_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_ConstantForce_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_FixedJoint_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_FixedJoint_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_FixedJoint_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_HingeJoint_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_HingeJoint_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_HingeJoint_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Joint_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Joint_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Joint_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_MeshCollider_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_MeshCollider_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_MeshCollider_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_PhysicsMaterial_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_PhysicsMaterial_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_PhysicsMaterial_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         /// <summary>
         /// Every component stub builds the same Object-based instantiations. The repetition keeps
@@ -251,89 +251,89 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Rigidbody_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Rigidbody_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Rigidbody_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_SphereCollider_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_SphereCollider_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_SphereCollider_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_SpringJoint_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_SpringJoint_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_SpringJoint_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_RaycastHit2D_op_Implicit ()
@@ -347,9 +347,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // found a collider. A default value has no collider, so it yields false.
             var bv = (bool)arg0;
             // In this file, only this method names StaticFunctionInvoker<RaycastHit2D, bool>.
-            var b0 = new StaticFunctionInvoker<RaycastHit2D, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<RaycastHit2D, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         /// <summary>
         /// The 2D physics components follow the same Object-based pattern as the 3D ones; only
@@ -358,11 +358,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Rigidbody2D_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         /// <summary>
         /// Rigidbody2D equality resolves to Object's ==, like every component here.
@@ -370,254 +370,254 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Rigidbody2D_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Rigidbody2D_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Collider2D_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Collider2D_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Collider2D_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CustomCollider2D_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CustomCollider2D_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CustomCollider2D_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CircleCollider2D_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CircleCollider2D_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CircleCollider2D_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CapsuleCollider2D_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CapsuleCollider2D_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CapsuleCollider2D_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_EdgeCollider2D_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_EdgeCollider2D_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_EdgeCollider2D_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_BoxCollider2D_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_BoxCollider2D_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_BoxCollider2D_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_PolygonCollider2D_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_PolygonCollider2D_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_PolygonCollider2D_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CompositeCollider2D_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CompositeCollider2D_op_Equality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs == rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_CompositeCollider2D_op_Inequality ()
         {
-            Object lhs = (Object)null;
-            Object rhs = (Object)null;
+            Object lhs = null;
+            Object rhs = null;
             bool bv = lhs != rhs;
-            var b0 = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, lhs, rhs);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            b0.Invoke(null, lhs, rhs);
+            b0.Invoke(null);
         }
         /// <summary>
         /// This uses the same truth-test shape and instantiation as the other components.
@@ -625,11 +625,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute]
         public static void UnityEngine_Joint2D_op_Implicit ()
         {
-            Object arg0 = (Object)null;
+            Object arg0 = null;
             bool bv = (bool)arg0;
-            var b0 = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-            b0.Invoke((Object)null, arg0);
-            b0.Invoke((Object)null);
+            var b0 = new StaticFunctionInvoker<Object, bool>(null);
+            b0.Invoke(null, arg0);
+            b0.Invoke(null);
         }
     }
 }
