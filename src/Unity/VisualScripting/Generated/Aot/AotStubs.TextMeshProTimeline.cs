@@ -2,7 +2,6 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     using Unity.VisualScripting;
     using System;
-    using double_unit = double;
     using UnityObject = UnityEngine.Object;
     public partial class AotStubs
     {

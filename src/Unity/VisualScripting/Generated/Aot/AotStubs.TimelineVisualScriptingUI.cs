@@ -685,8 +685,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		/// <summary>
-		/// InputField has only the truth-test stub in this part of the class. Its equality stubs,
-		/// if it has any, would follow this same shape.
+		/// InputField has only the truth-test stub in this file. Its equality stubs, of the same
+		/// shape, are in AotStubs.UI.cs.
 		/// </summary>
 		[Preserve]
 		public static void UnityEngine_UI_InputField_op_Implicit()
